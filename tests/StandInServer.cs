@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.ServiceModel;
 using Microsoft.AspNetCore.Builder;
+using TeamBuildTray.CommonStructureService;
 using TeamBuildTray.TeamBuildService;
 using TeamFoundationServer;
 
@@ -21,6 +22,11 @@ namespace TeamBuildTray.Tests
         public BuildServiceSoapClient BuildService()
         {
             return new BuildServiceSoapClient(new BasicHttpBinding(), new EndpointAddress(app.Urls.First() + "/Build/v2.0/BuildService.asmx"));
+        }
+
+        public ClassificationSoapClient Classification()
+        {
+            return new ClassificationSoapClient(new BasicHttpBinding(), new EndpointAddress(app.Urls.First() + "/Services/v1.0/CommonStructureService.asmx"));
         }
 
         public void Dispose()

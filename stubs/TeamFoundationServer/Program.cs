@@ -5,6 +5,7 @@ using System.ServiceModel;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
 using SoapCore;
+using TeamBuildTray.CommonStructureService;
 using TeamBuildTray.TeamBuildService;
 
 namespace TeamFoundationServer
@@ -21,8 +22,10 @@ namespace TeamFoundationServer
             var builder = WebApplication.CreateBuilder(args);
             builder.Services.AddSoapCore();
             builder.Services.AddSingleton<BuildServiceSoap, BuildService>();
+            builder.Services.AddSingleton<ClassificationSoap, ClassificationService>();
             var app = builder.Build();
             ((IApplicationBuilder)app).UseSoapEndpoint<BuildServiceSoap>("/Build/v2.0/BuildService.asmx", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
+            ((IApplicationBuilder)app).UseSoapEndpoint<ClassificationSoap>("/Services/v1.0/CommonStructureService.asmx", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
             return app;
         }
 
