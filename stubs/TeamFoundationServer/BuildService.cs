@@ -259,7 +259,7 @@ namespace TeamFoundationServer
             var today = DateTime.UtcNow.DayOfWeek == DayOfWeek.Sunday ? ScheduleDays.Sunday : (ScheduleDays)(1 << (int)DateTime.UtcNow.DayOfWeek);
             foreach (var definition in definitions.Values.Where(d => d.Enabled
                 && (d.ContinuousIntegrationType == ContinuousIntegrationType.Schedule || d.ContinuousIntegrationType == ContinuousIntegrationType.ScheduleForced)
-                && d.Schedules != null && d.Schedules.Any(s => (s.DaysToBuild & (today | ScheduleDays.All)) != 0)).ToList())
+                && d.Schedules != null && d.Schedules.Any(s => (s.DaysToBuild & (today | ScheduleDays.All)) != 0)))
             {
                 if (!queue.Any(q => q.BuildDefinitionUri == definition.Uri && (q.Status & (QueueStatus.Queued | QueueStatus.InProgress)) != 0))
                 {
@@ -270,7 +270,7 @@ namespace TeamFoundationServer
 
         public void ProcessChangeset(int changesetId)
         {
-            foreach (var definition in definitions.Values.Where(d => d.Enabled).ToList())
+            foreach (var definition in definitions.Values.Where(d => d.Enabled))
             {
                 if (definition.ContinuousIntegrationType == ContinuousIntegrationType.Individual
                     || (definition.ContinuousIntegrationType == ContinuousIntegrationType.Batch

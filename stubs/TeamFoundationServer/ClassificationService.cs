@@ -40,6 +40,7 @@ namespace TeamFoundationServer
                 children.Remove(node.Uri);
             }
             projects.Remove(project.Uri);
+            properties.Remove(project.Uri);
             children.Remove(project.Uri);
             return new DeleteProjectResponse(new DeleteProjectResponseBody());
         }
