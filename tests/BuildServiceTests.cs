@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.ServiceModel;
+using System.Threading.Tasks;
 using TeamBuildTray.TeamBuildService;
 using Xunit;
 
@@ -22,6 +23,19 @@ namespace TeamBuildTray.Tests
                 Assert.Equal(("build01", 9191, AgentStatus.Disabled), (found.MachineName, found.Port, found.Status));
                 client.DeleteBuildAgents(new[] { agent.Uri });
                 Assert.Throws<FaultException>(() => client.QueryBuildAgentsByUri(new[] { agent.Uri }));
+            }
+        }
+
+        [Fact]
+        public void AgentsAddedByConcurrentRequestsAreAllKept()
+        {
+            using (var server = new StandInServer())
+            {
+                var client = server.BuildService();
+                Parallel.For(0, 200, new ParallelOptions { MaxDegreeOfParallelism = 8 },
+                    i => client.AddBuildAgents(new[] { new BuildAgent { FullPath = @"\Project\Agent" + i } }));
+                var stored = client.QueryBuildGroups(new[] { new BuildGroupItemSpec { FullPath = @"\Project\*" } }).Single().Agents;
+                Assert.Equal(200, stored.Select(a => a.Uri).Distinct().Count());
             }
         }
 
@@ -113,6 +127,13 @@ namespace TeamBuildTray.Tests
 
                 client.CancelBuilds(new[] { second.Id });
                 Assert.Equal(QueueStatus.Canceled, client.QueryBuildQueueById(new[] { second.Id }, QueryOptions.None).Builds.Single().Status);
+
+                Queue(client, definition);
+                var waiting = Queue(client, AddDefinition(client, definition.DefaultBuildAgentUri, @"\Project\Other"));
+                var running = QueryBuilds(client, BuildQueryOrder.StartTimeAscending, 0).Single();
+                client.DeleteBuildDefinitions(new[] { definition.Uri });
+                client.StopBuilds(new[] { running.Uri });
+                Assert.Equal(QueueStatus.InProgress, client.QueryBuildQueueById(new[] { waiting.Id }, QueryOptions.None).Builds.Single().Status);
             }
         }
 
@@ -149,6 +170,13 @@ namespace TeamBuildTray.Tests
 
                 Assert.Single(client.DeleteBuilds(new[] { first.Uri }));
                 Assert.Throws<FaultException>(() => client.QueryBuildsByUri(new[] { first.Uri }, null, QueryOptions.None));
+
+                Queue(client, definition);
+                var waiting = Queue(client, definition);
+                var running = QueryBuilds(client, BuildQueryOrder.StartTimeDescending, 1).Single();
+                Assert.Equal("Nightly_" + DateTime.UtcNow.ToString("yyyyMMdd") + ".3", running.BuildNumber);
+                client.DeleteBuilds(new[] { running.Uri });
+                Assert.Equal(QueueStatus.InProgress, client.QueryBuildQueueById(new[] { waiting.Id }, QueryOptions.None).Builds.Single().Status);
             }
         }
 

@@ -65,7 +65,7 @@ namespace TeamBuildTray.Tests
 
                 var sequence = int.Parse(Changes(client, int.MaxValue).DocumentElement.GetAttribute("MaxSequence"));
                 var since = DateTime.UtcNow;
-                client.DeleteBranches(new DeleteBranchesRequest(new DeleteBranchesRequestBody(new ArrayOfString { api }, docs)));
+                client.DeleteBranches(new DeleteBranchesRequest(new DeleteBranchesRequestBody(new ArrayOfString { api, web }, docs)));
                 var removed = client.GetDeletedNodesXml(new GetDeletedNodesXmlRequest(new GetDeletedNodesXmlRequestBody(project.Uri, since))).Body.GetDeletedNodesXmlResult;
                 Assert.Equal(new[] { "UI", "Site", "Api" }, removed.SelectNodes("Node").Cast<XmlElement>().Select(e => e.GetAttribute("Name")));
                 Assert.All(removed.SelectNodes("Node").Cast<XmlElement>(), e => Assert.Equal(docs, e.GetAttribute("ReclassifyID")));

@@ -18,6 +18,7 @@ namespace TeamFoundationServer
         private readonly Dictionary<string, BuildDetail> builds = new Dictionary<string, BuildDetail>();
         private readonly Dictionary<string, QueuedBuild> queuedBuildOf = new Dictionary<string, QueuedBuild>();
         private readonly Dictionary<string, List<BuildInformationNode>> information = new Dictionary<string, List<BuildInformationNode>>();
+        private readonly Dictionary<string, int> lastNumbers = new Dictionary<string, int>();
         private int lastId;
 
         public BuildAgent[] AddBuildAgents(BuildAgent[] agents)
@@ -218,7 +219,12 @@ namespace TeamFoundationServer
         {
             return uris.Select(uri =>
             {
-                builds.Remove(FindBuild(uri).Uri);
+                var build = FindBuild(uri);
+                if (build.Status == BuildStatus.InProgress)
+                {
+                    SetStatus(build, BuildStatus.Stopped);
+                }
+                builds.Remove(build.Uri);
                 information.Remove(uri);
                 return new BuildDeletionResult();
             }).ToArray();
@@ -311,7 +317,7 @@ namespace TeamFoundationServer
         private void StartNextBuild(string agentUri)
         {
             var waiting = queue.Where(q => q.BuildAgentUri == agentUri).ToList();
-            var next = waiting.Where(q => q.Status == QueueStatus.Queued).OrderByDescending(q => q.Priority).ThenBy(q => q.Id).FirstOrDefault();
+            var next = waiting.Where(q => q.Status == QueueStatus.Queued && definitions.ContainsKey(q.BuildDefinitionUri)).OrderByDescending(q => q.Priority).ThenBy(q => q.Id).FirstOrDefault();
             if (next == null || waiting.Any(q => q.Status == QueueStatus.InProgress))
             {
                 return;
@@ -322,7 +328,7 @@ namespace TeamFoundationServer
             var build = new BuildDetail
             {
                 Uri = "vstfs:///Build/Build/" + ++lastId,
-                BuildNumber = prefix + (builds.Values.Count(b => b.BuildNumber.StartsWith(prefix)) + 1),
+                BuildNumber = prefix + (lastNumbers[prefix] = lastNumbers.GetValueOrDefault(prefix) + 1),
                 BuildDefinitionUri = definition.Uri,
                 Status = BuildStatus.InProgress,
                 StartTime = DateTime.UtcNow,

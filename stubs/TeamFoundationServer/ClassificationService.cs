@@ -162,7 +162,7 @@ namespace TeamFoundationServer
         public DeleteBranchesResponse DeleteBranches(DeleteBranchesRequest request)
         {
             FindNode(request.Body.reclassifyUri);
-            foreach (var node in request.Body.nodeUris.Select(FindNode).ToList())
+            foreach (var node in request.Body.nodeUris.Select(FindNode).ToList().Where(n => nodes.ContainsKey(n.Uri)))
             {
                 Siblings(node).Remove(node);
                 Remove(node, request.Body.reclassifyUri);
